@@ -1,0 +1,261 @@
+/*
+ * A plain stand-in for the Exc4000ST driver library and its 4000-series board, not the driver:
+ * these machines have neither, so this file keeps a simulated board's state in memory, and the
+ * calls compute their results from that state and the caller's arguments. The project's build
+ * compiles it into libExc4000ST.so beside whatever loads it; with the board installed, the real
+ * driver library takes its place.
+ */
+#include <stdint.h>
+#include <stdlib.h>
+#include <string.h>
+
+/* The native structures behind the wrapper classes, fields in the wrappers' property order. */
+
+typedef struct t_IrigTime {
+  int days;
+  unsigned short hours;
+  unsigned short minutes;
+  unsigned short seconds;
+} t_IrigTime;
+
+typedef struct t_BatteryInfo {
+  unsigned short request;
+  unsigned short avgCurrent;
+  unsigned short remainingCapacity;
+  unsigned short fullCapacity;
+  unsigned short status;
+  unsigned short relativeCharge;
+  unsigned short cycleCount;
+  unsigned short temperature;
+  unsigned short powerStatus;
+  unsigned short BatteryDate;
+  unsigned short BatterySerialNum;
+  unsigned short voltage;
+  unsigned short batteryType;
+  unsigned short reserved[3];
+} t_BatteryInfo;
+
+typedef struct t_globalRegs4000 {
+  unsigned short boardSigId;
+  unsigned short softwareReset;
+  unsigned short interruptStatus;
+  unsigned short interruptReset;
+  unsigned short moduleInfo[4];
+  unsigned short clocksourceSelect;
+  unsigned short reserved;
+  unsigned short IRcommand;
+  unsigned short IRsecondsOfDay;
+  unsigned short IRdaysHours;
+  unsigned short IRminsSecs;
+  unsigned short IRcontrol1;
+  unsigned short IRcontrol2;
+  unsigned short fpgaRevision;
+  unsigned short TMprescale;
+  unsigned short TMpreload;
+  unsigned short TMcontrol;
+  unsigned short TMcounter;
+  unsigned short reserved_2[2];
+  unsigned short boardType;
+  unsigned short boardInfo;
+  unsigned short reserved_3;
+  unsigned short moduleInfoSecondGroup[4];
+  unsigned short reserved_4[2];
+  unsigned short moduleIntCounters[8];
+  unsigned short featureRegister;
+  unsigned short reserved_5[2];
+  unsigned short IRGenPreloadSec;
+  unsigned short IRGenPreloadHourMin;
+  unsigned short IRGenPreloadDay;
+  unsigned short IRGenPreloadCtrlLo;
+  unsigned short IRGenPreloadCtrlHi;
+  unsigned short IRGenPreloadSbsLo;
+  unsigned short IRGenPreloadSbsHi;
+  unsigned short reserved_6;
+  unsigned short IRGenStart;
+  unsigned short reserved_7[2];
+  unsigned short IRGenReadSec;
+  unsigned short IRGenReadMin;
+  unsigned short IRGenReadHour;
+  unsigned short IRGenReadDay;
+  unsigned short IRGenReadCtrlLo;
+  unsigned short IRGenReadCtrlHi;
+  unsigned short IRGenReadSbsLo;
+  unsigned short IRGenReadSbsHi;
+  unsigned short reserved_8[2];
+  unsigned short Mode;
+  unsigned short reserved_9;
+  unsigned int CommOptions;
+  unsigned short reserved_10[2];
+  unsigned short SerialNumber;
+  unsigned short Start;
+  unsigned short reserved_11[2];
+  unsigned short Exc4000FwRevMajor;
+  unsigned short Exc4000FwRevMinor;
+  unsigned short reserved_12[2];
+  unsigned short OptionsReg;
+  unsigned short reserved_13[2];
+  t_BatteryInfo BatteryInfo;
+  unsigned short reserved_14[2];
+  unsigned short DebugLevel;
+  unsigned int MACaddress[2];
+  unsigned short reserved_15[2];
+  unsigned short Status;
+  unsigned int IPaddress;
+  unsigned int reserved_16[2];
+  unsigned int BoardID;
+} t_globalRegs4000;
+
+typedef struct INSTANCE_EXC4000 {
+  int device_num;
+  int allocCounter;
+  t_globalRegs4000 globreg;
+} INSTANCE_EXC4000;
+
+typedef struct _LARGE_INTEGER_u {
+  uint32_t LowPart;
+  int32_t HighPart;
+} _LARGE_INTEGER_u;
+
+/* One 64-bit value seen three ways: its two halves, the same halves as u, and the whole. */
+typedef union LARGE_INTEGER {
+  struct {
+    uint32_t LowPart;
+    int32_t HighPart;
+  };
+  _LARGE_INTEGER_u u;
+  int64_t QuadPart;
+} LARGE_INTEGER;
+
+/* Allocation and field access, one macro per kind; a NULL self or source does nothing. */
+
+#define LIFETIME(S) \
+  S *new_##S(void) { return calloc(1, sizeof(S)); } \
+  void delete_##S(S *self) { free(self); }
+
+#define SCALAR(S, T, F) \
+  T S##_##F##_get(S *self) { return self ? self->F : 0; } \
+  void S##_##F##_set(S *self, T value) { if (self) self->F = value; }
+
+#define ARRAY(S, T, F) \
+  T *S##_##F##_get(S *self) { return self ? self->F : 0; } \
+  void S##_##F##_set(S *self, T *value) { if (self && value) memcpy(self->F, value, sizeof self->F); }
+
+#define INNER(S, T, F) \
+  T *S##_##F##_get(S *self) { return self ? &self->F : 0; } \
+  void S##_##F##_set(S *self, T *value) { if (self && value) self->F = *value; }
+
+LIFETIME(t_IrigTime)
+SCALAR(t_IrigTime, int, days)
+SCALAR(t_IrigTime, unsigned short, hours)
+SCALAR(t_IrigTime, unsigned short, minutes)
+SCALAR(t_IrigTime, unsigned short, seconds)
+
+LIFETIME(t_BatteryInfo)
+SCALAR(t_BatteryInfo, unsigned short, request)
+SCALAR(t_BatteryInfo, unsigned short, avgCurrent)
+SCALAR(t_BatteryInfo, unsigned short, remainingCapacity)
+SCALAR(t_BatteryInfo, unsigned short, fullCapacity)
+SCALAR(t_BatteryInfo, unsigned short, status)
+SCALAR(t_BatteryInfo, unsigned short, relativeCharge)
+SCALAR(t_BatteryInfo, unsigned short, cycleCount)
+SCALAR(t_BatteryInfo, unsigned short, temperature)
+SCALAR(t_BatteryInfo, unsigned short, powerStatus)
+SCALAR(t_BatteryInfo, unsigned short, BatteryDate)
+SCALAR(t_BatteryInfo, unsigned short, BatterySerialNum)
+SCALAR(t_BatteryInfo, unsigned short, voltage)
+SCALAR(t_BatteryInfo, unsigned short, batteryType)
+ARRAY(t_BatteryInfo, unsigned short, reserved)
+
+LIFETIME(t_globalRegs4000)
+SCALAR(t_globalRegs4000, unsigned short, boardSigId)
+SCALAR(t_globalRegs4000, unsigned short, softwareReset)
+SCALAR(t_globalRegs4000, unsigned short, interruptStatus)
+SCALAR(t_globalRegs4000, unsigned short, interruptReset)
+ARRAY(t_globalRegs4000, unsigned short, moduleInfo)
+SCALAR(t_globalRegs4000, unsigned short, clocksourceSelect)
+SCALAR(t_globalRegs4000, unsigned short, reserved)
+SCALAR(t_globalRegs4000, unsigned short, IRcommand)
+SCALAR(t_globalRegs4000, unsigned short, IRsecondsOfDay)
+SCALAR(t_globalRegs4000, unsigned short, IRdaysHours)
+SCALAR(t_globalRegs4000, unsigned short, IRminsSecs)
+SCALAR(t_globalRegs4000, unsigned short, IRcontrol1)
+SCALAR(t_globalRegs4000, unsigned short, IRcontrol2)
+SCALAR(t_globalRegs4000, unsigned short, fpgaRevision)
+SCALAR(t_globalRegs4000, unsigned short, TMprescale)
+SCALAR(t_globalRegs4000, unsigned short, TMpreload)
+SCALAR(t_globalRegs4000, unsigned short, TMcontrol)
+SCALAR(t_globalRegs4000, unsigned short, TMcounter)
+ARRAY(t_globalRegs4000, unsigned short, reserved_2)
+SCALAR(t_globalRegs4000, unsigned short, boardType)
+SCALAR(t_globalRegs4000, unsigned short, boardInfo)
+SCALAR(t_globalRegs4000, unsigned short, reserved_3)
+ARRAY(t_globalRegs4000, unsigned short, moduleInfoSecondGroup)
+ARRAY(t_globalRegs4000, unsigned short, reserved_4)
+ARRAY(t_globalRegs4000, unsigned short, moduleIntCounters)
+SCALAR(t_globalRegs4000, unsigned short, featureRegister)
+ARRAY(t_globalRegs4000, unsigned short, reserved_5)
+SCALAR(t_globalRegs4000, unsigned short, IRGenPreloadSec)
+SCALAR(t_globalRegs4000, unsigned short, IRGenPreloadHourMin)
+SCALAR(t_globalRegs4000, unsigned short, IRGenPreloadDay)
+SCALAR(t_globalRegs4000, unsigned short, IRGenPreloadCtrlLo)
+SCALAR(t_globalRegs4000, unsigned short, IRGenPreloadCtrlHi)
+SCALAR(t_globalRegs4000, unsigned short, IRGenPreloadSbsLo)
+SCALAR(t_globalRegs4000, unsigned short, IRGenPreloadSbsHi)
+SCALAR(t_globalRegs4000, unsigned short, reserved_6)
+SCALAR(t_globalRegs4000, unsigned short, IRGenStart)
+ARRAY(t_globalRegs4000, unsigned short, reserved_7)
+SCALAR(t_globalRegs4000, unsigned short, IRGenReadSec)
+SCALAR(t_globalRegs4000, unsigned short, IRGenReadMin)
+SCALAR(t_globalRegs4000, unsigned short, IRGenReadHour)
+SCALAR(t_globalRegs4000, unsigned short, IRGenReadDay)
+SCALAR(t_globalRegs4000, unsigned short, IRGenReadCtrlLo)
+SCALAR(t_globalRegs4000, unsigned short, IRGenReadCtrlHi)
+SCALAR(t_globalRegs4000, unsigned short, IRGenReadSbsLo)
+SCALAR(t_globalRegs4000, unsigned short, IRGenReadSbsHi)
+ARRAY(t_globalRegs4000, unsigned short, reserved_8)
+SCALAR(t_globalRegs4000, unsigned short, Mode)
+SCALAR(t_globalRegs4000, unsigned short, reserved_9)
+SCALAR(t_globalRegs4000, unsigned int, CommOptions)
+ARRAY(t_globalRegs4000, unsigned short, reserved_10)
+SCALAR(t_globalRegs4000, unsigned short, SerialNumber)
+SCALAR(t_globalRegs4000, unsigned short, Start)
+ARRAY(t_globalRegs4000, unsigned short, reserved_11)
+SCALAR(t_globalRegs4000, unsigned short, Exc4000FwRevMajor)
+SCALAR(t_globalRegs4000, unsigned short, Exc4000FwRevMinor)
+ARRAY(t_globalRegs4000, unsigned short, reserved_12)
+SCALAR(t_globalRegs4000, unsigned short, OptionsReg)
+ARRAY(t_globalRegs4000, unsigned short, reserved_13)
+INNER(t_globalRegs4000, t_BatteryInfo, BatteryInfo)
+ARRAY(t_globalRegs4000, unsigned short, reserved_14)
+SCALAR(t_globalRegs4000, unsigned short, DebugLevel)
+ARRAY(t_globalRegs4000, unsigned int, MACaddress)
+ARRAY(t_globalRegs4000, unsigned short, reserved_15)
+SCALAR(t_globalRegs4000, unsigned short, Status)
+SCALAR(t_globalRegs4000, unsigned int, IPaddress)
+ARRAY(t_globalRegs4000, unsigned int, reserved_16)
+SCALAR(t_globalRegs4000, unsigned int, BoardID)
+
+LIFETIME(INSTANCE_EXC4000)
+SCALAR(INSTANCE_EXC4000, int, device_num)
+SCALAR(INSTANCE_EXC4000, int, allocCounter)
+INNER(INSTANCE_EXC4000, t_globalRegs4000, globreg)
+
+LIFETIME(_LARGE_INTEGER_u)
+SCALAR(_LARGE_INTEGER_u, uint32_t, LowPart)
+SCALAR(_LARGE_INTEGER_u, int32_t, HighPart)
+
+LIFETIME(LARGE_INTEGER)
+SCALAR(LARGE_INTEGER, uint32_t, LowPart)
+SCALAR(LARGE_INTEGER, int32_t, HighPart)
+INNER(LARGE_INTEGER, _LARGE_INTEGER_u, u)
+SCALAR(LARGE_INTEGER, int64_t, QuadPart)
+
+/* The binding's callback for a null argument; a call that finds one raises it through this. */
+
+typedef void (*ArgumentCallback)(const char *message, const char *paramName);
+
+static ArgumentCallback argumentNullCallback;
+
+void SWIGRegisterExceptionArgumentCallbacks_Exc4000ST(ArgumentCallback argumentNull) {
+  argumentNullCallback = argumentNull;
+}
