@@ -149,9 +149,9 @@ public class Exc4000ST {
     return ret;
   }
 
-  public static int Get_Error_String_4000(int errcode, int errlen, string errstring) {
-    // A .NET string is immutable, so the driver cannot hand text back through errstring as
-    // marshalled here; errlen only tells the native side the buffer length.
+  public static int Get_Error_String_4000(int errcode, int errlen, System.Text.StringBuilder errstring) {
+    // The driver writes the text into errstring, at most errlen bytes with the closing NUL, so
+    // pass a StringBuilder of capacity errlen.
     int ret = Exc4000STPINVOKE.Get_Error_String_4000(errcode, errlen, errstring);
     return ret;
   }

@@ -86,7 +86,7 @@ class Exc4000STPINVOKE {
   [DllImport("Exc4000ST")] public static extern int IsExpressCard_4000(ushort jarg1);
   [DllImport("Exc4000ST")] public static extern int IsPciExpress_4000(ushort jarg1);
   [DllImport("Exc4000ST")] public static extern int Verify4000SeriesBoard(HandleRef jarg1);
-  [DllImport("Exc4000ST")] public static extern int Get_Error_String_4000(int jarg1, int jarg2, string jarg3);
+  [DllImport("Exc4000ST")] public static extern int Get_Error_String_4000(int jarg1, int jarg2, System.Text.StringBuilder jarg3);
   [DllImport("Exc4000ST")] public static extern int Get_4000Interface_Rev(ushort jarg1, [In, Out] ushort[] jarg2);
   [DllImport("Exc4000ST")] public static extern int PokeWORD_4000(ushort jarg1, ushort jarg2, ushort jarg3);
   [DllImport("Exc4000ST")] public static extern int PeekWORD_4000(ushort jarg1, ushort jarg2, [In, Out] ushort[] jarg3);

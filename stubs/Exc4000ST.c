@@ -6,8 +6,10 @@
  * driver library takes its place.
  */
 #include <stdint.h>
+#include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <time.h>
 
 /* The native structures behind the wrapper classes, fields in the wrappers' property order. */
 
@@ -258,4 +260,160 @@ static ArgumentCallback argumentNullCallback;
 
 void SWIGRegisterExceptionArgumentCallbacks_Exc4000ST(ArgumentCallback argumentNull) {
   argumentNullCallback = argumentNull;
+}
+
+/* The simulated board: device number 0, its register block filled at load. */
+
+enum {
+  ERR_BAD_DEVICE = -1, ERR_BAD_MODULE = -2, ERR_BAD_HANDLE = -3, ERR_BAD_ARGUMENT = -4,
+  ERR_NOT_4000_BOARD = -5, ERR_ALREADY_OPEN = -6, ERR_NOT_RUNNING = -7, ERR_NOT_INITIALIZED = -8,
+  ERR_TIMEOUT = -9, ERR_NO_SIGNAL = -10
+};
+
+static const char *errorTexts[] = {
+  "no error", "bad device number", "bad module number", "bad handle", "bad argument",
+  "not a 4000-series board", "device already open", "not running", "interrupts not initialized",
+  "timed out", "no IRIG signal"
+};
+
+enum { BOARD_SIGNATURE = 0x4000, BOARD_PCI = 0x10, BOARD_PCI_EXPRESS = 0x20, BOARD_EXPRESS_CARD = 0x30 };
+enum { FEATURE_DMA = 0x1, FEATURE_REPETITIVE_DMA = 0x2 };
+enum { SOURCE_INTERNAL = 0, SOURCE_EXTERNAL = 1, SOURCE_IRIG = 2 };
+
+static t_globalRegs4000 board = {
+  .boardSigId = BOARD_SIGNATURE,
+  .boardType = BOARD_PCI_EXPRESS,
+  .moduleInfo = { 0x11, 0, 0x22, 0 },
+  .moduleInfoSecondGroup = { 0x33, 0, 0, 0x11 },
+  .fpgaRevision = 0x0105,
+  .SerialNumber = 0x2A17,
+  .featureRegister = FEATURE_DMA
+};
+
+static int unetOpen;
+static long long timetagResetMicros;
+
+static long long nowMicros(void) {
+  struct timespec now;
+  clock_gettime(CLOCK_MONOTONIC, &now);
+  return now.tv_sec * 1000000LL + now.tv_nsec / 1000;
+}
+
+__attribute__((constructor)) static void boardLoaded(void) {
+  timetagResetMicros = nowMicros();
+}
+
+static unsigned short *moduleSlot(unsigned short module_num) {
+  if (module_num > 7) return 0;
+  return module_num < 4 ? &board.moduleInfo[module_num] : &board.moduleInfoSecondGroup[module_num - 4];
+}
+
+#define CHECK_DEVICE(device_num) if (device_num != 0) return ERR_BAD_DEVICE
+
+int Get_4000Board_Type(unsigned short device_num, unsigned short *boardtype) {
+  CHECK_DEVICE(device_num);
+  *boardtype = board.boardType;
+  return 0;
+}
+
+int Get_4000Module_Type(unsigned short device_num, unsigned short module_num, unsigned short *modtype) {
+  CHECK_DEVICE(device_num);
+  unsigned short *slot = moduleSlot(module_num);
+  if (!slot) return ERR_BAD_MODULE;
+  *modtype = *slot;
+  return 0;
+}
+
+int Get_UniqueID_P4000(unsigned short device_num, unsigned short *pwUniqueID) {
+  CHECK_DEVICE(device_num);
+  *pwUniqueID = board.SerialNumber;
+  return 0;
+}
+
+int Get_4000Interface_Rev(unsigned short device_num, unsigned short *interface_rev) {
+  CHECK_DEVICE(device_num);
+  *interface_rev = board.fpgaRevision;
+  return 0;
+}
+
+int IsDMASupported_4000(unsigned short device_num) {
+  CHECK_DEVICE(device_num);
+  return (board.featureRegister & FEATURE_DMA) != 0;
+}
+
+int IsRepetitiveDMASupported_4000(unsigned short device_num) {
+  CHECK_DEVICE(device_num);
+  return (board.featureRegister & FEATURE_REPETITIVE_DMA) != 0;
+}
+
+int IsExpressCard_4000(unsigned short wBoardType) {
+  return wBoardType == BOARD_EXPRESS_CARD;
+}
+
+int IsPciExpress_4000(unsigned short wBoardType) {
+  return wBoardType == BOARD_PCI_EXPRESS;
+}
+
+int Verify4000SeriesBoard(t_globalRegs4000 *globreg) {
+  if (!globreg) return ERR_BAD_ARGUMENT;
+  return globreg->boardSigId == BOARD_SIGNATURE ? 0 : ERR_NOT_4000_BOARD;
+}
+
+int Select_Time_Tag_Source_4000(unsigned short device_num, unsigned short source) {
+  CHECK_DEVICE(device_num);
+  if (source != SOURCE_INTERNAL && source != SOURCE_EXTERNAL && source != SOURCE_IRIG) return ERR_BAD_ARGUMENT;
+  board.clocksourceSelect = source;
+  return 0;
+}
+
+int Get_Time_Tag_Source_4000(unsigned short device_num, unsigned short *source) {
+  CHECK_DEVICE(device_num);
+  *source = board.clocksourceSelect;
+  return 0;
+}
+
+int Reset_Module_4000(unsigned short device_num, unsigned short module_num) {
+  CHECK_DEVICE(device_num);
+  unsigned short *slot = moduleSlot(module_num);
+  if (!slot || *slot == 0) return ERR_BAD_MODULE;
+  board.moduleIntCounters[module_num] = 0;
+  return 0;
+}
+
+int Reset_Timetags_On_All_Modules_4000(unsigned short device_num) {
+  CHECK_DEVICE(device_num);
+  timetagResetMicros = nowMicros();
+  return 0;
+}
+
+int PeekWORD_4000(unsigned short device_num, unsigned short offset, unsigned short *pData) {
+  CHECK_DEVICE(device_num);
+  if (offset >= sizeof board / 2) return ERR_BAD_ARGUMENT;
+  *pData = ((unsigned short *)&board)[offset];
+  return 0;
+}
+
+int PokeWORD_4000(unsigned short device_num, unsigned short offset, unsigned short data) {
+  CHECK_DEVICE(device_num);
+  if (offset >= sizeof board / 2) return ERR_BAD_ARGUMENT;
+  ((unsigned short *)&board)[offset] = data;
+  return 0;
+}
+
+int Get_Error_String_4000(int errcode, int errlen, char *errstring) {
+  if (errcode > 0 || -errcode >= (int)(sizeof errorTexts / sizeof *errorTexts) || !errstring || errlen < 1)
+    return ERR_BAD_ARGUMENT;
+  snprintf(errstring, errlen, "%s", errorTexts[-errcode]);
+  return 0;
+}
+
+int OpenUnetDevice_4000(unsigned short device_num) {
+  CHECK_DEVICE(device_num);
+  if (unetOpen) return ERR_ALREADY_OPEN;
+  unetOpen = 1;
+  return 0;
+}
+
+void ReleaseUnetDevice_4000(unsigned short device_num) {
+  if (device_num == 0) unetOpen = 0;
 }
