@@ -417,3 +417,150 @@ int OpenUnetDevice_4000(unsigned short device_num) {
 void ReleaseUnetDevice_4000(unsigned short device_num) {
   if (device_num == 0) unetOpen = 0;
 }
+
+/* Timers, watchdog and interrupts: each handle has the board's timer to itself, on the monotonic
+   clock. A run's state is derived from when it started (and stopped), so nothing ticks. */
+
+typedef struct Timer {
+  int used, running, reload, interrupt, interruptsOn;
+  long long count, started, stopped, earlierInterrupts, returnedInterrupts;
+} Timer;
+
+enum { TIMER_HANDLES = 16 };
+static Timer timers[TIMER_HANDLES];
+
+static Timer *timerOf(int handle) {
+  return handle >= 1 && handle <= TIMER_HANDLES && timers[handle - 1].used ? &timers[handle - 1] : 0;
+}
+
+static long long elapsedMicros(Timer *t, long long now) {
+  return (t->running ? now : t->stopped) - t->started;
+}
+
+static long long runOuts(Timer *t, long long now) {
+  long long elapsed = elapsedMicros(t, now);
+  return t->reload ? elapsed / t->count : elapsed >= t->count;
+}
+
+static int timerRunning(Timer *t, long long now) {
+  return t->running && (t->reload || elapsedMicros(t, now) < t->count);
+}
+
+static long long microsLeft(Timer *t, long long now) {
+  long long elapsed = elapsedMicros(t, now);
+  if (t->reload) return t->count - elapsed % t->count;
+  return elapsed >= t->count ? 0 : t->count - elapsed;
+}
+
+static long long runInterrupts(Timer *t, long long now) {
+  return t->interrupt ? runOuts(t, now) : 0;
+}
+
+static long long interruptCount(Timer *t, long long now) {
+  return t->earlierInterrupts + runInterrupts(t, now);
+}
+
+/* Starts a new run of the count at now, keeping the interrupts of the run before it. */
+static void restartRun(Timer *t, long long now) {
+  t->earlierInterrupts += runInterrupts(t, now);
+  t->started = now;
+  t->running = 1;
+}
+
+#define CHECK_HANDLE(t, handle) Timer *t = timerOf(handle); if (!t) return ERR_BAD_HANDLE
+
+int Init_Timers_4000(unsigned short device_num, int *handle) {
+  CHECK_DEVICE(device_num);
+  for (int i = 0; i < TIMER_HANDLES; i++) {
+    if (!timers[i].used) {
+      timers[i] = (Timer){ .used = 1 };
+      *handle = i + 1;
+      return 0;
+    }
+  }
+  return ERR_BAD_HANDLE;
+}
+
+int Release_Timers_4000(int handle) {
+  CHECK_HANDLE(t, handle);
+  t->used = 0;
+  return 0;
+}
+
+int StartTimer_4000(int handle, unsigned int microsecsToCount, int reload_flag, int interrupt_flag, int globalreset_flag, int *timeoffset) {
+  CHECK_HANDLE(t, handle);
+  if (microsecsToCount == 0) return ERR_BAD_ARGUMENT;
+  long long now = nowMicros();
+  if (globalreset_flag) timetagResetMicros = now;
+  restartRun(t, now);
+  t->count = microsecsToCount;
+  t->reload = reload_flag;
+  t->interrupt = interrupt_flag;
+  *timeoffset = (int)(now - timetagResetMicros);
+  return 0;
+}
+
+int ReadTimerValue_4000(int handle, unsigned int *timervalue) {
+  CHECK_HANDLE(t, handle);
+  *timervalue = (unsigned int)microsLeft(t, nowMicros());
+  return 0;
+}
+
+int StopTimer_4000(int handle, unsigned int *timervalue) {
+  CHECK_HANDLE(t, handle);
+  long long now = nowMicros();
+  *timervalue = (unsigned int)microsLeft(t, now);
+  if (t->running) t->stopped = now;
+  t->running = 0;
+  return 0;
+}
+
+int IsTimerRunning_4000(int handle, int *errorcondition) {
+  Timer *t = timerOf(handle);
+  *errorcondition = t ? 0 : ERR_BAD_HANDLE;
+  return t && timerRunning(t, nowMicros());
+}
+
+int ResetWatchdogTimer_4000(int handle) {
+  CHECK_HANDLE(t, handle);
+  long long now = nowMicros();
+  if (!timerRunning(t, now)) return ERR_NOT_RUNNING;
+  restartRun(t, now);
+  return 0;
+}
+
+int InitializeInterrupt_P4000(int handle) {
+  CHECK_HANDLE(t, handle);
+  t->interruptsOn = 1;
+  t->earlierInterrupts = -runInterrupts(t, nowMicros());
+  t->returnedInterrupts = 0;
+  return 0;
+}
+
+int Get_Interrupt_Count_P4000(int handle, unsigned int *Sys_Interrupts_Ptr) {
+  CHECK_HANDLE(t, handle);
+  if (!t->interruptsOn) return ERR_NOT_INITIALIZED;
+  *Sys_Interrupts_Ptr = (unsigned int)interruptCount(t, nowMicros());
+  return 0;
+}
+
+static void sleepUntil(long long micros) {
+  struct timespec until = { micros / 1000000, micros % 1000000 * 1000 };
+  while (clock_nanosleep(CLOCK_MONOTONIC, TIMER_ABSTIME, &until, 0) != 0) {}
+}
+
+int Wait_for_Interrupt_P4000(int handle, unsigned int timeout) {
+  CHECK_HANDLE(t, handle);
+  if (!t->interruptsOn) return ERR_NOT_INITIALIZED;
+  long long now = nowMicros(), deadline = now + timeout * 1000LL;
+  if (interruptCount(t, now) <= t->returnedInterrupts) {
+    long long next = t->started + (runOuts(t, now) + 1) * t->count;
+    if (!t->interrupt || !timerRunning(t, now) || next > deadline) {
+      sleepUntil(deadline);
+      return ERR_TIMEOUT;
+    }
+    sleepUntil(next);
+  }
+  t->returnedInterrupts++;
+  return 0;
+}
