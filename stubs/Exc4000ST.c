@@ -564,3 +564,116 @@ int Wait_for_Interrupt_P4000(int handle, unsigned int timeout) {
   t->returnedInterrupts++;
   return 0;
 }
+
+/* The IRIG generator, and the receiver, whose input is wired to the generator's output. */
+
+static struct {
+  int running;
+  t_IrigTime start;
+  unsigned int sbs, control;
+  long long started;
+} generator;
+
+static int irigOn;
+
+static long long generatorSeconds(void) {
+  return (nowMicros() - generator.started) / 1000000;
+}
+
+static void generatorTime(t_IrigTime *time) {
+  long long seconds = generator.start.seconds + generatorSeconds();
+  long long minutes = generator.start.minutes + seconds / 60;
+  long long hours = generator.start.hours + minutes / 60;
+  time->seconds = seconds % 60;
+  time->minutes = minutes % 60;
+  time->hours = hours % 24;
+  time->days = generator.start.days + (int)(hours / 24);
+}
+
+#define CHECK_GENERATOR(handle) CHECK_HANDLE(t, handle); if (!generator.running) return ERR_NOT_RUNNING
+#define CHECK_SIGNAL(handle) CHECK_HANDLE(t, handle); if (!irigOn || !generator.running) return ERR_NO_SIGNAL
+
+int IsIrigGeneratorAvail_4000(int handle, int *availFlag) {
+  CHECK_HANDLE(t, handle);
+  *availFlag = 1;
+  return 0;
+}
+
+int StartIrigGenerator_4000(int handle, t_IrigTime *irigTime, unsigned int sbs, unsigned int control) {
+  if (!irigTime) {
+    if (argumentNullCallback) argumentNullCallback("the t_IrigTime to start from is null", "irigTime");
+    return 0;
+  }
+  CHECK_HANDLE(t, handle);
+  generator.start = *irigTime;
+  generator.sbs = sbs;
+  generator.control = control;
+  generator.started = nowMicros();
+  generator.running = 1;
+  return 0;
+}
+
+int IsIrigGeneratorRunning_4000(int handle, int *runningFlag) {
+  CHECK_HANDLE(t, handle);
+  *runningFlag = generator.running;
+  return 0;
+}
+
+int StopIrigGenerator_4000(int handle) {
+  CHECK_HANDLE(t, handle);
+  generator.running = 0;
+  return 0;
+}
+
+int GetIrigGeneratorTime_4000(int handle, t_IrigTime *IrigTime) {
+  if (!IrigTime) return ERR_BAD_ARGUMENT;
+  CHECK_GENERATOR(handle);
+  generatorTime(IrigTime);
+  return 0;
+}
+
+int GetIrigGeneratorSBS_4000(int handle, unsigned int *currentSBS) {
+  CHECK_GENERATOR(handle);
+  *currentSBS = generator.sbs + (unsigned int)generatorSeconds();
+  return 0;
+}
+
+int GetIrigGeneratorControl_4000(int handle, unsigned int *currentCF) {
+  CHECK_GENERATOR(handle);
+  *currentCF = generator.control;
+  return 0;
+}
+
+int SetIrig_4000(int handle, unsigned short flag) {
+  CHECK_HANDLE(t, handle);
+  if (flag > 1) return ERR_BAD_ARGUMENT;
+  irigOn = flag;
+  return 0;
+}
+
+int IsIrigTimeavail_4000(int handle, int *availFlag) {
+  CHECK_HANDLE(t, handle);
+  *availFlag = irigOn && generator.running;
+  return 0;
+}
+
+int GetIrigTime_4000(int handle, t_IrigTime *IrigTime) {
+  if (!IrigTime) return ERR_BAD_ARGUMENT;
+  CHECK_SIGNAL(handle);
+  generatorTime(IrigTime);
+  return 0;
+}
+
+int GetIrigSeconds_4000(int handle, unsigned int *seconds) {
+  CHECK_SIGNAL(handle);
+  t_IrigTime now;
+  generatorTime(&now);
+  *seconds = now.hours * 3600u + now.minutes * 60u + now.seconds;
+  return 0;
+}
+
+int GetIrigControl_4000(int handle, unsigned int *control) {
+  CHECK_SIGNAL(handle);
+  *control = generator.control;
+  return 0;
+}

@@ -5,11 +5,13 @@ using System.Diagnostics;
 using System.Threading;
 using Xunit;
 
-[Collection("Board")]
-public class TimerTests : IDisposable {
-  readonly int handle;
+/// <summary>
+/// Each test gets a timer handle of its own, released after it.
+/// </summary>
+public abstract class TimerHandleTests : IDisposable {
+  protected readonly int handle;
 
-  public TimerTests() {
+  protected TimerHandleTests() {
     int[] handles = new int[1];
     Assert.Equal(0, Exc4000ST.Init_Timers_4000(0, handles));
     handle = handles[0];
@@ -18,6 +20,10 @@ public class TimerTests : IDisposable {
   public void Dispose() {
     Exc4000ST.Release_Timers_4000(handle);
   }
+}
+
+[Collection("Board")]
+public class TimerTests : TimerHandleTests {
 
   [Fact]
   public void HandlesArePositiveAndUnknownOnceReleased() {
