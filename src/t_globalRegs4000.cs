@@ -556,7 +556,7 @@ public class t_globalRegs4000 : IDisposable {
 
   /// <summary>
   /// This field and IPaddress and BoardID are 32-bit; the other scalar registers here are 16-bit,
-  /// so ushort values above 65535 cannot be written to them.
+  /// so only these three hold values above 65535.
   /// </summary>
   public uint CommOptions {
     set {
